@@ -329,12 +329,11 @@ public class cIdeaBlade {
 
             // This must match the encoding the StreamWriter used. Encoding.Unicode writes a byte
             // order mark, and UnicodeEncoding.GetString keeps it as a leading U+FEFF character.
-            // Trim removes that mark because it counts as whitespace in .NET 4.x, along with any
-            // trailing newline.
+            // Trim does not count that mark as whitespace on .NET, so TrimStart removes it first.
             UnicodeEncoding uniEncoding = new UnicodeEncoding(); 
 
-            // Return the XML String - whitespace trimmed
-            return uniEncoding.GetString(arrBytes).Trim();
+            // Return the XML String - byte order mark and whitespace trimmed
+            return uniEncoding.GetString(arrBytes).TrimStart('\uFEFF').Trim();
 
         }
         catch {

@@ -446,11 +446,11 @@ using Microsoft.SqlServer.Management.Smo;
     {
       if (mPoolInfoCollection.Count == 0)
       {
-        throw new IdeaBladeException("No pool rows in id generation table, {1}", NextIdTable);
+        throw new IdeaBladeException("No pool rows in id generation table, {0}", NextIdTable);
       }
       if (!mPoolInfoCollection.ContainsKey(Global))
       {
-        throw new IdeaBladeException("No GLOBAL pool in id generation table, {1}", NextIdTable);
+        throw new IdeaBladeException("No GLOBAL pool in id generation table, {0}", NextIdTable);
       }
     }
 
@@ -554,7 +554,7 @@ using Microsoft.SqlServer.Management.Smo;
           }
         }
       }
-      throw new IdeaBladeException("Unable to generate a new id in pool ", poolName);
+      throw new IdeaBladeException("Unable to generate a new id in pool {0}", poolName);
     }
 
     /// <summary>
