@@ -4,7 +4,7 @@
 set -e
 here="$(cd "$(dirname "$0")" && pwd)"
 missing=""
-command -v mariadbd >/dev/null || missing="mariadb-server"
+[ -x /usr/sbin/mariadbd ] || missing="mariadb-server"
 /usr/bin/python3 -c 'import pyftpdlib' 2>/dev/null || missing="$missing python3-pyftpdlib"
 if [ -n "$missing" ]; then
   apt-get update -qq
@@ -12,7 +12,7 @@ if [ -n "$missing" ]; then
 fi
 if ! mariadb-admin ping >/dev/null 2>&1; then
   install -d -o mysql -g mysql /run/mysqld
-  nohup mariadbd --user=mysql --sql-mode=MSSQL,STRICT_ALL_TABLES >/tmp/mariadbd.log 2>&1 &
+  nohup /usr/sbin/mariadbd --user=mysql --sql-mode=MSSQL,STRICT_ALL_TABLES >/tmp/mariadbd.log 2>&1 &
   for i in $(seq 60); do mariadb-admin ping >/dev/null 2>&1 && break; sleep 1; done
 fi
 mariadb -e "CREATE USER IF NOT EXISTS 'nw'@'%' IDENTIFIED BY 'nw'; GRANT ALL PRIVILEGES ON *.* TO 'nw'@'%';
