@@ -56,6 +56,8 @@ namespace IdeaBlade.Persistence {
     }
     public EntityColumn[] ParentColumns { get; }
     public EntityColumn[] ChildColumns { get; }
+    internal string ParentTable => ParentColumns[0].EntityType.Name;
+    internal string ChildTable => ChildColumns[0].EntityType.Name;
     internal bool Links(DataRow pParent, DataRow pChild) {
       for (int i = 0; i < ParentColumns.Length; i++) {
         object foreignKey = pChild[ChildColumns[i].ColumnName];
@@ -198,12 +200,15 @@ namespace IdeaBlade.Persistence {
       using (connection) {
         command.CommandText = "select " + info.SourceColumnNames + " from [" + info.SourceTableName + "]";
         using IDataReader reader = command.ExecuteReader();
+        DataColumnMappingCollection mappings = info.TableMapping.ColumnMappings;
+        // The table's column for each field of the result, or -1 for a field that no mapping names.
+        int[] ordinals = Enumerable.Range(0, reader.FieldCount)
+          .Select(i => mappings.Contains(reader.GetName(i)) ? pTable.Columns[mappings[reader.GetName(i)].DataSetColumn].Ordinal : -1).ToArray();
         pTable.BeginLoadData();
         while (reader.Read()) {
           var values = new object[pTable.Columns.Count];
-          for (int i = 0; i < reader.FieldCount; i++) {
-            if (info.TableMapping.ColumnMappings.Contains(reader.GetName(i)))
-              values[pTable.Columns[info.TableMapping.ColumnMappings[reader.GetName(i)].DataSetColumn].Ordinal] = reader.GetValue(i);
+          for (int i = 0; i < ordinals.Length; i++) {
+            if (ordinals[i] >= 0) values[ordinals[i]] = reader.GetValue(i);
           }
           pTable.LoadDataRow(values, true);
         }
@@ -216,8 +221,7 @@ namespace IdeaBlade.Persistence {
       var ordered = new List<EntityTable>();
       var pending = mCache.Tables.Cast<EntityTable>().ToList();
       while (pending.Count > 0) {
-        EntityTable next = pending.First(t => !pending.Any(p => p != t && EntityRelation.All.Any(r =>
-          r.ParentColumns[0].EntityType.Name == p.TableName && r.ChildColumns[0].EntityType.Name == t.TableName)));
+        EntityTable next = pending.First(t => !pending.Any(p => p != t && EntityRelation.All.Any(r => r.ParentTable == p.TableName && r.ChildTable == t.TableName)));
         ordered.Add(next);
         pending.Remove(next);
       }
@@ -272,8 +276,8 @@ namespace IdeaBlade.Persistence {
     private void SetGeneratedKey(EntityTable pTable, DataRow pRow, DataColumn pColumn, object pKey) {
       object tempKey = pRow[pColumn];
       pRow[pColumn] = pKey;
-      foreach (EntityRelation relation in EntityRelation.All.Where(r => r.ParentColumns[0].EntityType.Name == pTable.TableName && r.ParentColumns[0].ColumnName == pColumn.ColumnName)) {
-        DataTable children = mCache.Tables[relation.ChildColumns[0].EntityType.Name];
+      foreach (EntityRelation relation in EntityRelation.All.Where(r => r.ParentTable == pTable.TableName && r.ParentColumns[0].ColumnName == pColumn.ColumnName)) {
+        DataTable children = mCache.Tables[relation.ChildTable];
         string foreignKey = relation.ChildColumns[0].ColumnName;
         foreach (DataRow child in children?.Rows.Cast<DataRow>() ?? []) {
           if (child.RowState != DataRowState.Deleted && tempKey.Equals(child[foreignKey])) child[foreignKey] = pKey;

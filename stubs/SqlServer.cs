@@ -32,10 +32,11 @@ namespace System.Data.OleDb {
 
 namespace Microsoft.SqlServer.Management.Common {
   public class ServerConnection(System.Data.SqlClient.SqlConnection pConnection) {
+    private readonly string mServerConnectionString = new MySqlConnectionStringBuilder(AdoHelper.Translate(pConnection.ConnectionString)) { Database = "" }.ConnectionString;
+
     // A connection to the server itself, with no database selected.
     internal MySqlConnection Open() {
-      var builder = new MySqlConnectionStringBuilder(AdoHelper.Translate(pConnection.ConnectionString)) { Database = "" };
-      var connection = new MySqlConnection(builder.ConnectionString);
+      var connection = new MySqlConnection(mServerConnectionString);
       connection.Open();
       return connection;
     }

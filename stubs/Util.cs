@@ -87,7 +87,8 @@ namespace IdeaBlade.Rdb {
   }
 
   public class AdoHelper(string pConnectionString) {
-    public IDbConnection CreateDbConnection(bool pDefaultConnection) => new MySqlConnection(Translate(pConnectionString));
+    private readonly string mConnectionString = Translate(pConnectionString);
+    public IDbConnection CreateDbConnection(bool pDefaultConnection) => new MySqlConnection(mConnectionString);
     public IDbCommand CreateDbCommand(IDbConnection pConnection) => pConnection.CreateCommand();
 
     // Keeps the keys of a SQL Server connection string that MySqlConnector takes, and drops the rest.

@@ -12,21 +12,23 @@ using Xunit;
 namespace Model.Tests {
   // The test database ModelTests, which the default key of the tests' IdeaBlade.ibconfig names.
   static class Db {
-    public static RdbKey Key => (RdbKey) new PersistenceManager().DataSourceResolver.GetDataSourceKey("default");
+    public static RdbKey Key => FindKey(new PersistenceManager());
+    static RdbKey FindKey(PersistenceManager pm) => (RdbKey) pm.DataSourceResolver.GetDataSourceKey("default");
 
     // Starts as the host does, then drops ModelTests and makes it again through Orders.CreateDatabase2.
     public static PersistenceManager Fresh() {
       EntityRelations.Initialize();
       var pm = new PersistenceManager();
-      new ServerConnection(new SqlConnection(Key.ConnectionString)).ExecuteNonQuery("DROP DATABASE IF EXISTS [ModelTests]");
+      new ServerConnection(new SqlConnection(FindKey(pm).ConnectionString)).ExecuteNonQuery("DROP DATABASE IF EXISTS [ModelTests]");
       Assert.Equal("Database Created", Orders.CreateDatabase2(null, pm, "ModelTests"));
       return pm;
     }
 
     public static object Scalar(string pSql) {
-      using IDbConnection connection = Key.AdoHelper.CreateDbConnection(true);
+      AdoHelper helper = Key.AdoHelper;
+      using IDbConnection connection = helper.CreateDbConnection(true);
       connection.Open();
-      IDbCommand command = Key.AdoHelper.CreateDbCommand(connection);
+      IDbCommand command = helper.CreateDbCommand(connection);
       command.CommandText = pSql;
       return command.ExecuteScalar();
     }
