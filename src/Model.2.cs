@@ -856,12 +856,8 @@ public class EntityRelations {
   /// For internal use only.
   /// </summary>
   public static void Initialize() {
-    try
-    {
-      // Exceptions thrown by the initializer do not reach the caller of Initialize.
-      AppHelper.Initializer.Initialize();
-    }
-    catch { }
+    // Exceptions thrown by the initializer reach the caller of Initialize.
+    AppHelper.Initializer.Initialize();
   }
 }
 

@@ -72,7 +72,7 @@ namespace Model {
 
 					String sql2 = "";
 					int location = sql.IndexOf("\nGO\r", 0);
-					sql2 = sql.Substring(0, location);
+					sql2 = location < 0 ? sql : sql.Substring(0, location);
 					sql = sql.Replace("\nGO\r", "");
 
 					odbcCmd4 = new OleDbCommand(sql, odbcCon4);
@@ -82,6 +82,7 @@ namespace Model {
 					odbcCmd4.ExecuteNonQuery();
 
 					odbcCmd4.Dispose();
+					odbcCon4.Close();
 				}
 				catch (Exception e) {
 					String ss = "Update DB Error: " + e.Message;
@@ -138,6 +139,8 @@ namespace Model {
 					return ss;
 				}
 				finally {
+					if (sqlCon != null)
+						sqlCon.Close();
 					sqlCon = null;
 					sqlServer = null;
 					sqlDB = null;
@@ -196,6 +199,8 @@ namespace Model {
 					return ss;
 				}
 				finally {
+					if (sqlCon != null)
+						sqlCon.Close();
 					sqlCon = null;
 					sqlServer = null;
 					sqlDB = null;
@@ -291,7 +296,7 @@ namespace Model {
 								ideaBlade ib = cIdeaBlade.ReceiptObject(myString);
 
 								if (ib.rdbKey.Length > 0) {
-									String databasename2 = "=" + databasename + ";";
+									String databasename2 = "=" + (databasename.IndexOfAny(new char[] { ';', '"', '\'' }) < 0 ? databasename : "\"" + databasename.Replace("\"", "\"\"") + "\"") + ";";
 									ideaBladeRdbKey rdbKey = new ideaBladeRdbKey();
 									rdbKey.connection = ib.rdbKey[0].connection.Replace("=Northwind;", databasename2);
 									rdbKey.databaseProduct = ib.rdbKey[0].databaseProduct;
@@ -353,13 +358,13 @@ namespace Model {
 			request.Method = WebRequestMethods.Ftp.GetDateTimestamp;
 
 			try {
-				FtpWebResponse response = (FtpWebResponse) request.GetResponse();
+				using FtpWebResponse response = (FtpWebResponse) request.GetResponse();
 
 				String toDirectory = @"C:\inetpub\wwwroot\UpdateSchemaTest\bin";
 				String toFile = @"C:\inetpub\wwwroot\UpdateSchemaTest\bin\FTP Test Document.txt";
 
 				if (pArgs.Length > 0) {
-					toFile = @"C:\inetpub\wwwroot\UpdateSchemaTest\bin\" + ((String) pArgs[0]);
+					toFile = @"C:\inetpub\wwwroot\UpdateSchemaTest\bin\" + Path.GetFileName((String) pArgs[0]);
 				}
 
 				if (!Directory.Exists(toDirectory)) {
@@ -391,8 +396,8 @@ namespace Model {
 
 						FtpWebResponse response2 = (FtpWebResponse) request2.GetResponse();
 
-						Stream responseStream = response2.GetResponseStream();
-						FileStream writeStream = new FileStream(toFile, FileMode.Create);
+						using Stream responseStream = response2.GetResponseStream();
+						using FileStream writeStream = new FileStream(toFile, FileMode.Create);
 
 						int Length = 2048;
 						Byte[] buffer = new Byte[Length];
@@ -416,7 +421,7 @@ namespace Model {
 			}
 			catch (WebException e) {
 				FtpWebResponse response = (FtpWebResponse) e.Response;
-				if (response.StatusCode == FtpStatusCode.ActionNotTakenFileUnavailable) {
+				if (response != null && response.StatusCode == FtpStatusCode.ActionNotTakenFileUnavailable) {
 
 					output = "File Not Found";
 				}
@@ -459,7 +464,7 @@ namespace Model {
 							request.Credentials = new NetworkCredential(username, password);
 							request.Method = WebRequestMethods.Ftp.GetDateTimestamp;
 
-							FtpWebResponse response = (FtpWebResponse) request.GetResponse();
+							using FtpWebResponse response = (FtpWebResponse) request.GetResponse();
 
 							try {
 								bool updatefile = false;
@@ -480,8 +485,8 @@ namespace Model {
 
 									FtpWebResponse response2 = (FtpWebResponse) request2.GetResponse();
 
-									Stream responseStream = response2.GetResponseStream();
-									FileStream writeStream = new FileStream(file, FileMode.Create);
+									using Stream responseStream = response2.GetResponseStream();
+									using FileStream writeStream = new FileStream(file, FileMode.Create);
 
 									int Length = 2048;
 									Byte[] buffer = new Byte[Length];
@@ -503,7 +508,7 @@ namespace Model {
 							}
 							catch (WebException e) {
 								FtpWebResponse response2 = (FtpWebResponse) e.Response;
-								if (response2.StatusCode == FtpStatusCode.ActionNotTakenFileUnavailable) {
+								if (response2 != null && response2.StatusCode == FtpStatusCode.ActionNotTakenFileUnavailable) {
 
 									output5 += "File Not Found";
 								}
@@ -521,7 +526,7 @@ namespace Model {
 							output += Environment.NewLine;
 
 						FtpWebResponse response2 = (FtpWebResponse) e.Response;
-						if (response2.StatusCode == FtpStatusCode.ActionNotTakenFileUnavailable) {
+						if (response2 != null && response2.StatusCode == FtpStatusCode.ActionNotTakenFileUnavailable) {
 
 							if (filenamex != "")
 								output = output + filenamex + ": File Not Found";
@@ -546,8 +551,7 @@ namespace Model {
 			catch (Exception ex) {
 				if (output != "")
 					output += Environment.NewLine;
-				else
-					output = output + "Exception: " + ex.Message;
+				output = output + "Exception: " + ex.Message;
 			}
 
 			return output;

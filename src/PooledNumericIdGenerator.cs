@@ -329,14 +329,30 @@ using Microsoft.SqlServer.Management.Smo;
     {
       lock (msSyncLock)
       {
-        // The dictionary is replaced before it is filled. If the read throws, a non-null, partly
-        // filled collection remains and is not reloaded on the next access.
+        // The dictionary is replaced before it is filled. If the read throws, the collection is
+        // dropped, so the next access reads it again.
         mPoolInfoCollection = new Dictionary<String, PoolInfo>();
-        ReadPoolInfoFromDatabase();
+        try
+        {
+          ReadPoolInfoFromDatabase();
+        }
+        catch
+        {
+          mPoolInfoCollection = null;
+          throw;
+        }
       }
       // Runs outside the lock. A missing GLOBAL row fails here, because IdentifyPool's fallback
-      // would otherwise index a missing key.
-      ValidatePoolInfoCollection();
+      // would otherwise index a missing key; the collection is then dropped, as above.
+      try
+      {
+        ValidatePoolInfoCollection();
+      }
+      catch
+      {
+        mPoolInfoCollection = null;
+        throw;
+      }
     }
 
     private void ReadPoolInfoFromDatabase()

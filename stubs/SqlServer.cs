@@ -2,14 +2,18 @@
 // (Microsoft.SqlServer.Management), with the members that Orders.cs calls. They hand on to
 // MySqlConnector against MariaDB, keeping only the connection-string keys that it takes.
 using System;
+using System.Data;
 using System.Text.RegularExpressions;
 using IdeaBlade.Rdb;
 using Microsoft.SqlServer.Management.Smo;
 using MySqlConnector;
 
 namespace System.Data.SqlClient {
+  // A connection to the server itself, with no database selected.
   public class SqlConnection(string pConnectionString) {
     public string ConnectionString => pConnectionString;
+    internal MySqlConnection Connection { get; } = new MySqlConnection(new MySqlConnectionStringBuilder(AdoHelper.Translate(pConnectionString)) { Database = "" }.ConnectionString);
+    public void Close() => Connection.Close();
   }
 }
 
@@ -32,18 +36,15 @@ namespace System.Data.OleDb {
 
 namespace Microsoft.SqlServer.Management.Common {
   public class ServerConnection(System.Data.SqlClient.SqlConnection pConnection) {
-    private readonly string mServerConnectionString = new MySqlConnectionStringBuilder(AdoHelper.Translate(pConnection.ConnectionString)) { Database = "" }.ConnectionString;
-
-    // A connection to the server itself, with no database selected.
+    // Opens the given connection if it is closed; it stays open until its owner closes it.
     internal MySqlConnection Open() {
-      var connection = new MySqlConnection(mServerConnectionString);
-      connection.Open();
-      return connection;
+      if (pConnection.Connection.State != ConnectionState.Open) pConnection.Connection.Open();
+      return pConnection.Connection;
     }
 
     // Runs the script batch by batch on one connection; a line holding only GO ends a batch.
     public int ExecuteNonQuery(string pSqlCommand) {
-      using MySqlConnection connection = Open();
+      MySqlConnection connection = Open();
       int rows = 0;
       foreach (string batch in Regex.Split(pSqlCommand, @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase)) {
         if (batch.Trim().Length == 0) continue;
@@ -66,7 +67,7 @@ namespace Microsoft.SqlServer.Management.Smo {
   public class DatabaseCollection(ServerConnection pConnection) {
     public Database this[string pName] {
       get {
-        using MySqlConnection connection = pConnection.Open();
+        MySqlConnection connection = pConnection.Open();
         using var command = new MySqlCommand("select count(*) from information_schema.schemata where schema_name = @name", connection);
         command.Parameters.AddWithValue("@name", pName);
         return Convert.ToInt64(command.ExecuteScalar()) > 0 ? new Database() : null;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Data.Common;
 using System.IO;
 using System.Linq;
 using IdeaBlade.Persistence;
@@ -46,12 +47,17 @@ namespace Model.Tests {
         ideaBlade config = cIdeaBlade.ReceiptObject(File.ReadAllText(@"C:\inetpub\wwwroot\FrontEndV1\log/IdeaBlade.ibconfig"));
         Assert.Equal(new[] { "default", "default_1" }, config.rdbKey.Select(k => k.name));
         Assert.Contains("Initial Catalog=Shop1;", config.rdbKey[1].connection);
+
+        Orders.LoadFiles(null, new PersistenceManager(), 0L, "Shop;2");
+        config = cIdeaBlade.ReceiptObject(File.ReadAllText(@"C:\inetpub\wwwroot\FrontEndV1\log/IdeaBlade.ibconfig"));
+        Assert.Equal("Shop;2", new DbConnectionStringBuilder { ConnectionString = config.rdbKey[2].connection }["Initial Catalog"]);
       });
     }
 
     [Fact]
     public void UpdateModelFetchesAFileThatIsMissingOrOlder() {
       File.WriteAllText(FtpFolder + "model.txt", "version 2");
+      File.WriteAllText(FtpFolder + "../outside.txt", "outside");
       InTempFolder(() => {
         var pm = new PersistenceManager();
         string local = Bin + @"\model.txt";
@@ -64,6 +70,8 @@ namespace Model.Tests {
         Assert.Equal("File Updated", Orders.UpdateModel(null, pm, "model.txt"));
         Assert.Equal("version 2", File.ReadAllText(local).Trim());
         Assert.Equal("File Not Found", Orders.UpdateModel(null, pm, "absent.txt"));
+        Assert.Equal("File Updated", Orders.UpdateModel(null, pm, "../outside.txt"));
+        Assert.Equal("outside", File.ReadAllText(Bin + @"\outside.txt").Trim());
       });
     }
 

@@ -19,6 +19,8 @@ namespace Model.Tests {
       PersistenceManager pm = Db.Fresh();
       Assert.Equal("Success", Orders.UpdateSchema(null, pm, "CREATE TABLE [Notes] ([Id] int NOT NULL);\r\nGO\r\nINSERT INTO [Notes] VALUES (7);\r\n"));
       Assert.Equal(7, Db.Scalar("SELECT [Id] FROM [Notes]"));
+      Assert.Equal("Success", Orders.UpdateSchema(null, pm, "DELETE FROM [Notes];"));
+      Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM [Notes]"));
       string answer = (string) Orders.UpdateSchema(null, pm, "INSERT INTO [Missing] VALUES (1);\r\nGO\r\n");
       Assert.StartsWith("Update DB Error: ", answer);
       Assert.Contains("Missing", answer);
