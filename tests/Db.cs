@@ -19,9 +19,16 @@ namespace Model.Tests {
     public static PersistenceManager Fresh() {
       EntityRelations.Initialize();
       var pm = new PersistenceManager();
-      new ServerConnection(new SqlConnection(FindKey(pm).ConnectionString)).ExecuteNonQuery("DROP DATABASE IF EXISTS [ModelTests]");
+      DropDatabase("[ModelTests]");
       Assert.Equal("Database Created", Orders.CreateDatabase2(null, pm, "ModelTests"));
       return pm;
+    }
+
+    // Drops a database on a connection to the server itself, and closes that connection.
+    public static void DropDatabase(string pBracketedName) {
+      var connection = new SqlConnection(Key.ConnectionString);
+      new ServerConnection(connection).ExecuteNonQuery("DROP DATABASE IF EXISTS " + pBracketedName);
+      connection.Close();
     }
 
     public static object Scalar(string pSql) {

@@ -1,6 +1,4 @@
-using System.Data.SqlClient;
 using IdeaBlade.Persistence;
-using Microsoft.SqlServer.Management.Common;
 using Xunit;
 
 namespace Model.Tests {
@@ -29,7 +27,7 @@ namespace Model.Tests {
     [Fact]
     public void CreateDatabaseRunsACallersScriptUnderTheGivenName() {
       var pm = new PersistenceManager();
-      new ServerConnection(new SqlConnection(Db.Key.ConnectionString)).ExecuteNonQuery("DROP DATABASE IF EXISTS [Model]]Copy]");
+      Db.DropDatabase("[Model]]Copy]");
       Assert.Equal("Database Created", Orders.CreateDatabase(null, pm, "CREATE DATABASE [DaldaRix]\r\nGO\r\nUSE [DaldaRix]\r\nGO\r\nCREATE TABLE [T] ([A] int);\r\n", "Model]Copy"));
       Assert.Equal(1L, Db.Scalar("SELECT COUNT(*) FROM information_schema.tables WHERE table_schema = 'Model]Copy' AND table_name = 'T'"));
       string answer = (string) Orders.CreateDatabase(null, pm, "CREATE TABLE [T] ([A] int);", "Model]Copy");
