@@ -8,7 +8,6 @@ namespace Model {
 	using IdeaBlade.Rdb;
 	using IdeaBlade.Util;
 
-	using System.Security.Principal;
 	using System.Data.SqlClient;
 	using System.Data.OleDb;
 
@@ -39,13 +38,11 @@ namespace Model {
 				if (pArgs.Length > 0) {
 					IDataSourceKey key = pPm.DataSourceResolver.GetDataSourceKey((String) pArgs[0]);
 					RdbKey rdbKey = key as RdbKey;
-					String connectionstring = rdbKey.ConnectionString;
-					return connectionstring;
+					return rdbKey.ConnectionString;
 				}
-				IDataSourceKey key2 = pPm.GetDataSourceKey(typeof(Orders));
-				RdbKey rdbKey2 = key2 as RdbKey;
-				String connectionstring2 = rdbKey2.ConnectionString;
-				return connectionstring2;
+				IDataSourceKey ordersKey = pPm.GetDataSourceKey(typeof(Orders));
+				RdbKey ordersRdbKey = ordersKey as RdbKey;
+				return ordersRdbKey.ConnectionString;
 			}
 			catch { }
 
@@ -63,32 +60,28 @@ namespace Model {
 				RdbKey rdbKey = key as RdbKey;
 				String connectionstring = rdbKey.ConnectionString;
 
-				OleDbConnection odbcCon4 = new OleDbConnection(connectionstring);
-				OleDbCommand odbcCmd4 = null;
+				OleDbConnection oleDbCon = new OleDbConnection(connectionstring);
+				OleDbCommand oleDbCmd = null;
 
 				try {
 
 					String sql = (String) pArgs[0];
 
-					String sql2 = "";
-					int location = sql.IndexOf("\nGO\r", 0);
-					sql2 = location < 0 ? sql : sql.Substring(0, location);
 					sql = sql.Replace("\nGO\r", "");
 
-					odbcCmd4 = new OleDbCommand(sql, odbcCon4);
+					oleDbCmd = new OleDbCommand(sql, oleDbCon);
 
-					odbcCmd4.Connection.Open();
+					oleDbCmd.Connection.Open();
 
-					odbcCmd4.ExecuteNonQuery();
+					oleDbCmd.ExecuteNonQuery();
 
-					odbcCmd4.Dispose();
-					odbcCon4.Close();
+					oleDbCmd.Dispose();
+					oleDbCon.Close();
 				}
 				catch (Exception e) {
-					String ss = "Update DB Error: " + e.Message;
-					if (odbcCmd4 != null)
-						odbcCmd4.Connection.Close();
-					return ss;
+					if (oleDbCmd != null)
+						oleDbCmd.Connection.Close();
+					return "Update DB Error: " + e.Message;
 				}
 			}
 			catch (Exception e) {
@@ -104,8 +97,8 @@ namespace Model {
 		[AllowRpc()]
 		static public object CreateDatabase(IPrincipal pPrincipal, PersistenceManager pPm, params object[] pArgs) {
 			try {
-				String databasename = (String) pArgs[0];
-				String databasename2 = (String) pArgs[1];
+				String script = (String) pArgs[0];
+				String databasename = (String) pArgs[1];
 
 				IDataSourceKey key = pPm.GetDataSourceKey(typeof(Orders));
 				RdbKey rdbKey = key as RdbKey;
@@ -117,16 +110,15 @@ namespace Model {
 				Microsoft.SqlServer.Management.Smo.Database sqlDB = null;
 
 				try {
-					String databasename3 = "[" + (databasename2 ?? "").Replace("]", "]]") + "]";
+					String quotedName = "[" + (databasename ?? "").Replace("]", "]]") + "]";
 
-					databasename = databasename.Replace("[DaldaRix]", databasename3);
-					databasename = databasename.Replace("[DaldaRix]", databasename3);
+					script = script.Replace("[DaldaRix]", quotedName);
 
 					sqlCon = new SqlConnection(connectionstring);
 					sqlServer = new Microsoft.SqlServer.Management.Smo.Server(new Microsoft.SqlServer.Management.Common.ServerConnection(sqlCon));
-					sqlServer.ConnectionContext.ExecuteNonQuery(databasename);
+					sqlServer.ConnectionContext.ExecuteNonQuery(script);
 
-					sqlDB = sqlServer.Databases[databasename2];
+					sqlDB = sqlServer.Databases[databasename];
 
 					if (sqlDB != null) {
 						sqlDB.SetOnline();
@@ -135,8 +127,7 @@ namespace Model {
 					return "Database Created";
 				}
 				catch (Exception e) {
-					String ss = "Exception: " + e.Message;
-					return ss;
+					return "Exception: " + e.Message;
 				}
 				finally {
 					if (sqlCon != null)
@@ -157,15 +148,15 @@ namespace Model {
 		[AllowRpc()]
 		static public object CreateDatabase2(IPrincipal pPrincipal, PersistenceManager pPm, params object[] pArgs) {
 			try {
-				String databasename = "";
+				String script = "";
 
 				using (Stream stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("Model.Resources.StoreMasterPOS.sql")) {
 					using (StreamReader textStreamReader = new StreamReader(stream)) {
-						databasename = textStreamReader.ReadToEnd();
+						script = textStreamReader.ReadToEnd();
 					}
 				}
 
-				String databasename2 = (String) pArgs[0];
+				String databasename = (String) pArgs[0];
 
 				IDataSourceKey key = pPm.GetDataSourceKey(typeof(Orders));
 				RdbKey rdbKey = key as RdbKey;
@@ -177,16 +168,15 @@ namespace Model {
 				Microsoft.SqlServer.Management.Smo.Database sqlDB = null;
 
 				try {
-					String databasename3 = "[" + (databasename2 ?? "").Replace("]", "]]") + "]";
+					String quotedName = "[" + (databasename ?? "").Replace("]", "]]") + "]";
 
-					databasename = databasename.Replace("[DaldaRix]", databasename3);
-					databasename = databasename.Replace("[DaldaRix]", databasename3);
+					script = script.Replace("[DaldaRix]", quotedName);
 
 					sqlCon = new SqlConnection(connectionstring);
 					sqlServer = new Microsoft.SqlServer.Management.Smo.Server(new Microsoft.SqlServer.Management.Common.ServerConnection(sqlCon));
-					sqlServer.ConnectionContext.ExecuteNonQuery(databasename);
+					sqlServer.ConnectionContext.ExecuteNonQuery(script);
 
-					sqlDB = sqlServer.Databases[databasename2];
+					sqlDB = sqlServer.Databases[databasename];
 
 					if (sqlDB != null) {
 						sqlDB.SetOnline();
@@ -195,8 +185,7 @@ namespace Model {
 					return "Database Created";
 				}
 				catch (Exception e) {
-					String ss = "Exception: " + e.Message;
-					return ss;
+					return "Exception: " + e.Message;
 				}
 				finally {
 					if (sqlCon != null)
@@ -217,7 +206,7 @@ namespace Model {
 		[AllowRpc()]
 		static public object LoadFiles(IPrincipal pPrincipal, PersistenceManager pPm, params object[] pArgs) {
 
-			ArrayList arrayList = new ArrayList();
+			ArrayList messages = new ArrayList();
 
 
 			if (Directory.Exists(@"C:\inetpub\wwwroot\")) {
@@ -233,12 +222,12 @@ namespace Model {
 					databasename = (String) pArgs[1];
 				}
 
-				ArrayList arrayList2 = new ArrayList();
-				arrayList2.Add("FrontEndV1");
-				arrayList2.Add("BackOfficeV1");
+				ArrayList versions = new ArrayList();
+				versions.Add("FrontEndV1");
+				versions.Add("BackOfficeV1");
 
-				#region Load PersistenceServer files and IBConfig files from FrontEndV1 and BackOffiiceV1
-				foreach (String version in arrayList2) {
+				#region Load PersistenceServer files and IBConfig files from FrontEndV1 and BackOfficeV1
+				foreach (String version in versions) {
 
 					String directory = @"C:\inetpub\wwwroot\" + version + @"\";
 
@@ -249,7 +238,7 @@ namespace Model {
 							string[] files = Directory.GetFiles(directory, @"*.svc");
 
 							foreach (String file in files) {
-								arrayList.Add(file);
+								messages.Add(file);
 
 								if (file.Contains("PersistenceServer") && file.Contains(".svc")) {
 									serverCount += 1;
@@ -257,7 +246,7 @@ namespace Model {
 							}
 						}
 
-						arrayList.Add("serverCount: " + serverCount.ToString());
+						messages.Add("serverCount: " + serverCount.ToString());
 
 						if (serverCount > 0) {
 
@@ -270,12 +259,12 @@ namespace Model {
 							String filename = directory + "PersistenceServer_" + serverCount.ToString() + ".svc";
 							OutputXmlSlim(codeStr, filename, false);
 
-							arrayList.Add("new persistenceserver file added");
+							messages.Add("new persistenceserver file added");
 
 						}
 					}
 					catch (Exception ex) {
-						arrayList.Add(ex.Message);
+						messages.Add(ex.Message);
 					}
 					#endregion
 
@@ -288,17 +277,17 @@ namespace Model {
 						foreach (String file in files) {
 							if (file.Contains("IdeaBlade.ibconfig")) {
 								TextReader textReader = new StreamReader(file);
-								String myString = textReader.ReadToEnd();
+								String config = textReader.ReadToEnd();
 								textReader.Close();
 
-								myString = myString.Replace(@"<?xml version=""1.0"" encoding=""utf-8""?>", "");
+								config = config.Replace(@"<?xml version=""1.0"" encoding=""utf-8""?>", "");
 
-								ideaBlade ib = cIdeaBlade.ReceiptObject(myString);
+								ideaBlade ib = cIdeaBlade.ReceiptObject(config);
 
 								if (ib.rdbKey.Length > 0) {
-									String databasename2 = "=" + (databasename.IndexOfAny(new char[] { ';', '"', '\'' }) < 0 ? databasename : "\"" + databasename.Replace("\"", "\"\"") + "\"") + ";";
+									String catalogValue = "=" + (databasename.IndexOfAny(new char[] { ';', '"', '\'' }) < 0 ? databasename : "\"" + databasename.Replace("\"", "\"\"") + "\"") + ";";
 									ideaBladeRdbKey rdbKey = new ideaBladeRdbKey();
-									rdbKey.connection = ib.rdbKey[0].connection.Replace("=Northwind;", databasename2);
+									rdbKey.connection = ib.rdbKey[0].connection.Replace("=Northwind;", catalogValue);
 									rdbKey.databaseProduct = ib.rdbKey[0].databaseProduct;
 									rdbKey.name = "default_" + serverCount.ToString();
 									rdbKey.probeAssemblyName = ib.rdbKey[0].probeAssemblyName;
@@ -307,33 +296,33 @@ namespace Model {
 
 									ib.rdbKey = new ideaBladeRdbKey[rdbKeys.Length + 1];
 
-									int t = 0;
-									foreach (ideaBladeRdbKey rdbKey3 in rdbKeys) {
-										ib.rdbKey[t] = rdbKey3;
-										t += 1;
+									int index = 0;
+									foreach (ideaBladeRdbKey existingKey in rdbKeys) {
+										ib.rdbKey[index] = existingKey;
+										index += 1;
 									}
 
-									ib.rdbKey[t] = rdbKey;
+									ib.rdbKey[index] = rdbKey;
 								}
 
-								String output3 = cIdeaBlade.EmpXml(ib);
-								output3 = output3.Replace(@"utf-16", "utf-8");
-								OutputXmlSlim(output3, file, false);
+								String xml = cIdeaBlade.EmpXml(ib);
+								xml = xml.Replace(@"utf-16", "utf-8");
+								OutputXmlSlim(xml, file, false);
 
-								arrayList.Add("ibconfig file updated");
+								messages.Add("ibconfig file updated");
 							}
 						}
 					}
 
 					catch (Exception ex) {
-						arrayList.Add(ex.Message);
+						messages.Add(ex.Message);
 					}
 					#endregion
 				}
 				#endregion
 			}
 
-			return arrayList;
+			return messages;
 		}
 		#endregion
 		#region Orders UpdateModel method
@@ -343,17 +332,17 @@ namespace Model {
 
 			string output = "";
 
-			String filename = @"ftp://updates.example/ftp/FTP Test Document.txt";
+			String url = @"ftp://updates.example/ftp/FTP Test Document.txt";
 
 			if (pArgs.Length > 0) {
-				filename = @"ftp://updates.example/ftp/" + ((String) pArgs[0]);
+				url = @"ftp://updates.example/ftp/" + ((String) pArgs[0]);
 			}
 
 
 			String username = "ftpuser";
 			String password = "<FTP_PASSWORD>";
 
-			WebRequest request = WebRequest.Create(filename);
+			WebRequest request = WebRequest.Create(url);
 			request.Credentials = new NetworkCredential(username, password);
 			request.Method = WebRequestMethods.Ftp.GetDateTimestamp;
 
@@ -379,9 +368,9 @@ namespace Model {
 						updatefile = true;
 					}
 					else {
-						System.IO.FileInfo file2 = new System.IO.FileInfo(toFile);
+						System.IO.FileInfo localFile = new System.IO.FileInfo(toFile);
 
-						if (file2.LastWriteTime <= response.LastModified) {
+						if (localFile.LastWriteTime <= response.LastModified) {
 							updatefile = true;
 						}
 						else {
@@ -390,29 +379,29 @@ namespace Model {
 					}
 
 					if (updatefile) {
-						WebRequest request2 = WebRequest.Create(filename);
-						request2.Credentials = new NetworkCredential(username, password);
-						request2.Method = WebRequestMethods.Ftp.DownloadFile;
+						WebRequest downloadRequest = WebRequest.Create(url);
+						downloadRequest.Credentials = new NetworkCredential(username, password);
+						downloadRequest.Method = WebRequestMethods.Ftp.DownloadFile;
 
-						FtpWebResponse response2 = (FtpWebResponse) request2.GetResponse();
+						FtpWebResponse downloadResponse = (FtpWebResponse) downloadRequest.GetResponse();
 
-						using Stream responseStream = response2.GetResponseStream();
+						using Stream responseStream = downloadResponse.GetResponseStream();
 						using FileStream writeStream = new FileStream(toFile, FileMode.Create);
 
-						int Length = 2048;
-						Byte[] buffer = new Byte[Length];
-						int bytesRead = responseStream.Read(buffer, 0, Length);
+						int bufferSize = 2048;
+						Byte[] buffer = new Byte[bufferSize];
+						int bytesRead = responseStream.Read(buffer, 0, bufferSize);
 
 						while (bytesRead > 0) {
 							writeStream.Write(buffer, 0, bytesRead);
-							bytesRead = responseStream.Read(buffer, 0, Length);
+							bytesRead = responseStream.Read(buffer, 0, bufferSize);
 						}
 
 						responseStream.Close();
 						writeStream.Close();
 
-						request2 = null;
-						response2 = null;
+						downloadRequest = null;
+						downloadResponse = null;
 
 						output = "File Updated";
 					}
@@ -437,7 +426,7 @@ namespace Model {
 		static public object UpdateModel2(IPrincipal pPrincipal, PersistenceManager pPm, params object[] pArgs) {
 
 			string output = "";
-			string filenamex = "";
+			string filename = "";
 
 			try {
 
@@ -448,19 +437,19 @@ namespace Model {
 				foreach (String file in files) {
 					try {
 						if (File.Exists(file)) {
-							filenamex = file;
-							System.IO.FileInfo file3 = new System.IO.FileInfo(file);
+							filename = file;
+							System.IO.FileInfo localFile = new System.IO.FileInfo(file);
 
-							filenamex = file3.Name;
+							filename = localFile.Name;
 
-							String output5 = filenamex + ": ";
+							String fileOutput = filename + ": ";
 
-							String filename = @"ftp://updates.example/ftp/" + filenamex;
+							String url = @"ftp://updates.example/ftp/" + filename;
 
 							String username = "ftpuser";
 							String password = "<FTP_PASSWORD>";
 
-							WebRequest request = WebRequest.Create(filename);
+							WebRequest request = WebRequest.Create(url);
 							request.Credentials = new NetworkCredential(username, password);
 							request.Method = WebRequestMethods.Ftp.GetDateTimestamp;
 
@@ -469,55 +458,55 @@ namespace Model {
 							try {
 								bool updatefile = false;
 
-								if (file3.LastWriteTime <= response.LastModified) {
+								if (localFile.LastWriteTime <= response.LastModified) {
 									updatefile = true;
 								}
 								else {
-									output5 += "File is up to date";
+									fileOutput += "File is up to date";
 								}
 
 
 
 								if (updatefile) {
-									WebRequest request2 = WebRequest.Create(filename);
-									request2.Credentials = new NetworkCredential(username, password);
-									request2.Method = WebRequestMethods.Ftp.DownloadFile;
+									WebRequest downloadRequest = WebRequest.Create(url);
+									downloadRequest.Credentials = new NetworkCredential(username, password);
+									downloadRequest.Method = WebRequestMethods.Ftp.DownloadFile;
 
-									FtpWebResponse response2 = (FtpWebResponse) request2.GetResponse();
+									FtpWebResponse downloadResponse = (FtpWebResponse) downloadRequest.GetResponse();
 
-									using Stream responseStream = response2.GetResponseStream();
+									using Stream responseStream = downloadResponse.GetResponseStream();
 									using FileStream writeStream = new FileStream(file, FileMode.Create);
 
-									int Length = 2048;
-									Byte[] buffer = new Byte[Length];
-									int bytesRead = responseStream.Read(buffer, 0, Length);
+									int bufferSize = 2048;
+									Byte[] buffer = new Byte[bufferSize];
+									int bytesRead = responseStream.Read(buffer, 0, bufferSize);
 
 									while (bytesRead > 0) {
 										writeStream.Write(buffer, 0, bytesRead);
-										bytesRead = responseStream.Read(buffer, 0, Length);
+										bytesRead = responseStream.Read(buffer, 0, bufferSize);
 									}
 
 									responseStream.Close();
 									writeStream.Close();
 
-									request2 = null;
-									response2 = null;
+									downloadRequest = null;
+									downloadResponse = null;
 
-									output5 += "File Updated";
+									fileOutput += "File Updated";
 								}
 							}
 							catch (WebException e) {
-								FtpWebResponse response2 = (FtpWebResponse) e.Response;
-								if (response2 != null && response2.StatusCode == FtpStatusCode.ActionNotTakenFileUnavailable) {
+								FtpWebResponse errorResponse = (FtpWebResponse) e.Response;
+								if (errorResponse != null && errorResponse.StatusCode == FtpStatusCode.ActionNotTakenFileUnavailable) {
 
-									output5 += "File Not Found";
+									fileOutput += "File Not Found";
 								}
 							}
 
 							if (output != "")
 								output += Environment.NewLine;
 
-							output += output5;
+							output += fileOutput;
 
 						}
 					}
@@ -525,11 +514,11 @@ namespace Model {
 						if (output != "")
 							output += Environment.NewLine;
 
-						FtpWebResponse response2 = (FtpWebResponse) e.Response;
-						if (response2 != null && response2.StatusCode == FtpStatusCode.ActionNotTakenFileUnavailable) {
+						FtpWebResponse errorResponse = (FtpWebResponse) e.Response;
+						if (errorResponse != null && errorResponse.StatusCode == FtpStatusCode.ActionNotTakenFileUnavailable) {
 
-							if (filenamex != "")
-								output = output + filenamex + ": File Not Found";
+							if (filename != "")
+								output = output + filename + ": File Not Found";
 							else
 								output += "File Not Found";
 						}
@@ -539,8 +528,8 @@ namespace Model {
 						if (output != "")
 							output += Environment.NewLine;
 
-						if (filenamex != "") {
-							output = output + "FileName: " + filenamex + "       Exception: " + exc.Message;
+						if (filename != "") {
+							output = output + "FileName: " + filename + "       Exception: " + exc.Message;
 						}
 						else {
 							output = output + "Exception: " + exc.Message;
@@ -587,7 +576,6 @@ namespace Model {
 		protected override void OnPropertyChanged(System.ComponentModel.PropertyChangedEventArgs pArgs) {
 
 			TraceFns.WriteLineIf(true, "Property Changed: " + pArgs.PropertyName);
-			DataRowState test = this.RowState;
 
 
 			base.OnPropertyChanged(pArgs);
@@ -613,7 +601,7 @@ namespace Model {
 			base.RemoveFromManager();
 		}
 		#endregion
-		#region Orders RemoveFromManager2 override
+		#region Orders RemoveFromManager(bool) overload
 		public void RemoveFromManager(bool aStatus) {
 			if (aStatus)
 				RemoveFromManager();
