@@ -274,11 +274,10 @@ public class cIdeaBlade {
             xmltextreader.XmlResolver = null;
             return (ideaBlade)objXMLSer.Deserialize(xmltextreader);
         }
-        catch (Exception ex) {
+        catch (Exception) {
             // Any failure, whether malformed XML, a root element that does not match, or a type
             // error, ends up here, so callers cannot tell a bad document from a missing one: null
             // is the only signal.
-            string msg = ex.Message;
             return null;
         }
         finally {
