@@ -30,7 +30,7 @@ using Microsoft.SqlServer.Management.Smo;
   ///     <description>bigint, not null. Next id in the pool. </description></item>
   /// </list>
   /// </para><para>
-  /// The PoolIdGenerator class will generate temporary ids for use on the client,
+  /// The PooledNumericIdGenerator class will generate temporary ids for use on the client,
   /// and then map those ids to permanent ids in its GetRealIdMap member.
   /// </para>
   /// </remarks>
@@ -38,7 +38,7 @@ using Microsoft.SqlServer.Management.Smo;
   [Serializable]
   public class PooledNumericIdGenerator : IIdGenerator
   {
-    private const int MaxTrys = 3;
+    private const int MaxTries = 3;
     private const int DefaultGroupSize = 25;
     private const int MaxGroupSize = 1000;
     private const string NextIdTable = "NextId";
@@ -75,7 +75,7 @@ using Microsoft.SqlServer.Management.Smo;
 
     /// <summary>
     /// Return true if this id generator is available for use in the current context.
-    /// Always returns true as PoolIdGenerator can work with any datastore.
+    /// Always returns true as PooledNumericIdGenerator can work with any datastore.
     /// <param name="pDsKey">
     /// The data source key for the datasource to be queried.
     /// </param>
@@ -535,9 +535,9 @@ using Microsoft.SqlServer.Management.Smo;
         conn.Open();
         IDbCommand cmd = mAdoHelper.CreateDbCommand(conn);
 
-        // Loop runs MaxTrys + 1 times (i = 0..3), so a pool gets four read-then-update attempts
+        // Loop runs MaxTries + 1 times (i = 0..3), so a pool gets four read-then-update attempts
         // before giving up.
-        for (int i = 0; i <= MaxTrys; i++)
+        for (int i = 0; i <= MaxTries; i++)
         {
           // Read the database to find the highest current id for this pool
           //
